@@ -1,0 +1,30 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using jallevio.BusinessLogic;
+
+namespace Welvelio
+{
+    /// <summary>
+    /// Summary description for Insurance
+    /// </summary>
+    public partial class Insurance : System.Web.UI.Page
+    {
+        /// <summary>
+        /// The page_ load.
+        /// </summary>
+        /// <param name="sender">
+        /// The sender.
+        /// </param>
+        /// <param name="e">
+        /// The e.
+        /// </param>
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}
