@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
@@ -42,7 +43,7 @@ namespace Welvelio
             var M = new Mail();
             var G = Guid.NewGuid();
             var R = M.SendMail(Server.MapPath("ContactConfirmation.html"), 
-                "mail.webhost.example", 
+                ConfigurationManager.AppSettings["MailServer"], 
                 "contact@seaway-carriers.example", 
                 this.dfsEmail.Text, 
                 "root@webhost.example", 
@@ -57,7 +58,7 @@ namespace Welvelio
                 "");
             var matters = M.SendMail(
                 Server.MapPath("ContactNotification.html"),
-                "mail.webhost.example",
+                ConfigurationManager.AppSettings["MailServer"],
                 this.dfsEmail.Text,
                 "contact@seaway-carriers.example",
                 "root@webhost.example",
@@ -65,7 +66,7 @@ namespace Welvelio
                 "Contact Notification",
                 "Seaway Carriers",
                 "", 
-                HttpUtility.HtmlEncode(this.dfsName.Text) + "<br/>Phone Number:" + HttpUtility.HtmlEncode(this.dfsPhone.Text) + "<br/>Email Address" + HttpUtility.HtmlEncode(this.dfsEmail.Text) + "Message" + HttpUtility.HtmlEncode(this.dfsComments.Text),
+                HttpUtility.HtmlEncode(this.dfsName.Text) + "<br/>Phone Number:" + HttpUtility.HtmlEncode(this.dfsPhone.Text) + "<br/>Email Address:" + HttpUtility.HtmlEncode(this.dfsEmail.Text) + "<br/>Message:" + HttpUtility.HtmlEncode(this.dfsComments.Text),
                 Guid.NewGuid(), 
                 "", 
                 "", 
