@@ -72,6 +72,13 @@ namespace Welvelio
                 "", 
                 "");
 
+            if (R.StartsWith("Send Email Failed.") || matters.StartsWith("Send Email Failed."))
+            {
+                System.Diagnostics.Trace.TraceError("Contact form: " + R + " " + matters);
+                this.Validators.Add(new CustomValidator { IsValid = false, ErrorMessage = "Your message could not be sent. Please check your e-mail address and try again." });
+                return;
+            }
+
             this.Response.Redirect("Thank-You.aspx");
         }
     }

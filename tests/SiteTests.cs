@@ -43,19 +43,8 @@ namespace Welvelio.Tests
         public async Task ContactFormMailsVisitorAndCompanyThenThanks()
         {
             var email = "v" + Guid.NewGuid().ToString("N") + "@visitor.example";
-            var form = await Client.GetStringAsync(Site + "Contact.aspx");
-            var fields = new Dictionary<string, string>
-            {
-                ["__VIEWSTATE"] = Hidden(form, "__VIEWSTATE"),
-                ["__EVENTVALIDATION"] = Hidden(form, "__EVENTVALIDATION"),
-                ["ctl00$ContentPlaceHolder1$dfsName"] = "O'Brien & Sons",
-                ["ctl00$ContentPlaceHolder1$dfsEmail"] = email,
-                ["ctl00$ContentPlaceHolder1$dfsPhone"] = "555 0100",
-                ["ctl00$ContentPlaceHolder1$dfsComments"] = "Two containers to Lisbon",
-                ["ctl00$ContentPlaceHolder1$dfsSubmit"] = "Send",
-            };
 
-            var response = await Client.PostAsync(Site + "Contact.aspx", new FormUrlEncodedContent(fields));
+            var response = await PostContactForm(email);
 
             Assert.Equal(HttpStatusCode.Found, response.StatusCode);
             Assert.EndsWith("Thank-You.aspx", response.Headers.Location.ToString());
@@ -69,6 +58,18 @@ namespace Welvelio.Tests
         }
 
         [Fact]
+        public async Task ContactFormWithUnusableAddressSaysSoAndSendsNothing()
+        {
+            var email = "v" + Guid.NewGuid().ToString("N") + " at visitor.example";
+
+            var response = await PostContactForm(email);
+
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            Assert.Contains("Your message could not be sent.", await response.Content.ReadAsStringAsync());
+            Assert.Empty(MailsWith(email));
+        }
+
+        [Fact]
         public void SendMailWithoutTemplateFailsAndSendsNothing()
         {
             var email = "v" + Guid.NewGuid().ToString("N") + "@visitor.example";
@@ -79,6 +80,22 @@ namespace Welvelio.Tests
             Assert.StartsWith("Send Email Failed.Could not find file", result);
             Assert.Contains(missing, result);
             Assert.Empty(MailsWith(email));
+        }
+
+        private static async Task<HttpResponseMessage> PostContactForm(string email)
+        {
+            var form = await Client.GetStringAsync(Site + "Contact.aspx");
+            var fields = new Dictionary<string, string>
+            {
+                ["__VIEWSTATE"] = Hidden(form, "__VIEWSTATE"),
+                ["__EVENTVALIDATION"] = Hidden(form, "__EVENTVALIDATION"),
+                ["ctl00$ContentPlaceHolder1$dfsName"] = "O'Brien & Sons",
+                ["ctl00$ContentPlaceHolder1$dfsEmail"] = email,
+                ["ctl00$ContentPlaceHolder1$dfsPhone"] = "555 0100",
+                ["ctl00$ContentPlaceHolder1$dfsComments"] = "Two containers to Lisbon",
+                ["ctl00$ContentPlaceHolder1$dfsSubmit"] = "Send",
+            };
+            return await Client.PostAsync(Site + "Contact.aspx", new FormUrlEncodedContent(fields));
         }
 
         private static string Hidden(string html, string name)

@@ -62,22 +62,22 @@ namespace jallevio.BusinessLogic
                 client.UseDefaultCredentials = false;
                 client.Credentials = credential;
                 message.Priority = MailPriority.Normal;
-                client.EnableSsl = false;
+                client.EnableSsl = true;
                 client.DeliveryMethod = SmtpDeliveryMethod.Network;
                 message.IsBodyHtml = true;
-                var myFileReader = new StreamReader(messageFile);
-
-           
-                message.Body = myFileReader.ReadToEnd()
-                    .Replace("{FirstName}",firstName)
-                    .Replace("{LastName}", LastName)
-                    .Replace("{Message}", messageContent)
-                    .Replace("{Guid}", guid.ToString())
-                    .Replace("{Email}", WebUtility.HtmlEncode(sender))
-                    .Replace("{Tel}", tel)
-                    .Replace("{Interest}", interest)
-                    .Replace("{Language}", language)
-                    .Replace("{Receipient}", WebUtility.HtmlEncode(recepient));
+                using (var myFileReader = new StreamReader(messageFile))
+                {
+                    message.Body = myFileReader.ReadToEnd()
+                        .Replace("{FirstName}",firstName)
+                        .Replace("{LastName}", LastName)
+                        .Replace("{Message}", messageContent)
+                        .Replace("{Guid}", guid.ToString())
+                        .Replace("{Email}", WebUtility.HtmlEncode(sender))
+                        .Replace("{Tel}", tel)
+                        .Replace("{Interest}", interest)
+                        .Replace("{Language}", language)
+                        .Replace("{Receipient}", WebUtility.HtmlEncode(recepient));
+                }
 
                 client.Send(message);
                 return "Email successfully sent.";
@@ -87,6 +87,11 @@ namespace jallevio.BusinessLogic
                 string exceptionMessage = "";
                 ConcatenateError(ex, ref exceptionMessage);
                 return "Send Email Failed." + exceptionMessage;
+            }
+            finally
+            {
+                message.Dispose();
+                client.Dispose();
             }
         }
 
