@@ -40,9 +40,8 @@ namespace Welvelio
         /// </param>
         protected void dfsSubmit_Click(object sender, EventArgs e)
         {
-            var M = new Mail();
-            var G = Guid.NewGuid();
-            var R = M.SendMail(Server.MapPath("ContactConfirmation.html"), 
+            var mail = new Mail();
+            var confirmationResult = mail.SendMail(Server.MapPath("ContactConfirmation.html"), 
                 ConfigurationManager.AppSettings["MailServer"], 
                 "contact@seaway-carriers.example", 
                 this.dfsEmail.Text, 
@@ -52,11 +51,11 @@ namespace Welvelio
                 HttpUtility.HtmlEncode(this.dfsName.Text), 
                 "", 
                 "", 
-                G, 
+                Guid.NewGuid(), 
                 "", 
                 "", 
                 "");
-            var matters = M.SendMail(
+            var notificationResult = mail.SendMail(
                 Server.MapPath("ContactNotification.html"),
                 ConfigurationManager.AppSettings["MailServer"],
                 this.dfsEmail.Text,
@@ -72,9 +71,9 @@ namespace Welvelio
                 "", 
                 "");
 
-            if (R.StartsWith("Send Email Failed.") || matters.StartsWith("Send Email Failed."))
+            if (confirmationResult.StartsWith("Send Email Failed.") || notificationResult.StartsWith("Send Email Failed."))
             {
-                System.Diagnostics.Trace.TraceError("Contact form: " + R + " " + matters);
+                System.Diagnostics.Trace.TraceError("Contact form: " + confirmationResult + " " + notificationResult);
                 this.Validators.Add(new CustomValidator { IsValid = false, ErrorMessage = "Your message could not be sent. Please check your e-mail address and try again." });
                 return;
             }
