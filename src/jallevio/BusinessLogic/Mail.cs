@@ -22,7 +22,7 @@ namespace jallevio.BusinessLogic
         /// <param name="authenticationUserPassword">The authentication user password.</param>
         /// <param name="subject">The subject.</param>
         /// <param name="firstName">The first name.</param>
-        /// <param name="LastName">The last name.</param>
+        /// <param name="lastName">The last name.</param>
         /// <param name="messageContent">Content of the message.</param>
         /// <param name="guid">The GUID.</param>
         /// <param name="tel">The tel.</param>
@@ -38,7 +38,7 @@ namespace jallevio.BusinessLogic
             string authenticationUserPassword,
             string subject,
             string firstName,
-            string LastName,
+            string lastName,
             string messageContent,  
             System.Guid guid, 
             string tel, 
@@ -50,17 +50,16 @@ namespace jallevio.BusinessLogic
 
             try
             {
-                var reader = new FileIOPermission(FileIOPermissionAccess.Read, messageFile);
-                reader.Assert();
+                var permission = new FileIOPermission(FileIOPermissionAccess.Read, messageFile);
+                permission.Assert();
                 client.Host = mailServer;
                 client.Port = 25;
                 message.From = new MailAddress(sender);
                 message.To.Add(recepient);
                 message.ReplyTo = new MailAddress(sender);
                 message.Subject = subject;
-                var credential = new NetworkCredential(authenticationUser, authenticationUserPassword);
                 client.UseDefaultCredentials = false;
-                client.Credentials = credential;
+                client.Credentials = new NetworkCredential(authenticationUser, authenticationUserPassword);
                 message.Priority = MailPriority.Normal;
                 client.EnableSsl = true;
                 client.DeliveryMethod = SmtpDeliveryMethod.Network;
@@ -69,7 +68,7 @@ namespace jallevio.BusinessLogic
                 {
                     message.Body = myFileReader.ReadToEnd()
                         .Replace("{FirstName}",firstName)
-                        .Replace("{LastName}", LastName)
+                        .Replace("{LastName}", lastName)
                         .Replace("{Message}", messageContent)
                         .Replace("{Guid}", guid.ToString())
                         .Replace("{Email}", WebUtility.HtmlEncode(sender))
@@ -99,13 +98,13 @@ namespace jallevio.BusinessLogic
         /// Concatenates the error.
         /// </summary>
         /// <param name="ex">The ex.</param>
-        /// <param name="Message">The message.</param>
-        private static void ConcatenateError(Exception ex, ref string Message)
+        /// <param name="message">The message.</param>
+        private static void ConcatenateError(Exception ex, ref string message)
         {
-            Message = Message + ex.Message;
+            message = message + ex.Message;
             if (ex.InnerException != null)
             {
-                ConcatenateError(ex.InnerException, ref Message);
+                ConcatenateError(ex.InnerException, ref message);
             }
         }
     }
